@@ -50,7 +50,7 @@ namespace Jalranor.ScoreService.Entity
         /// <summary>
         /// Gets or sets the Destination CompetitionEvent object from the DestinationCompetitionEventId
         /// </summary>
-        [ForeignKey("DestinationCompetitionEvent")]
+        [ForeignKey("DestinationCompetitionEventId")]
         public CompetitionEvent DestinationCompetitionEvent { get; set; }
 
         /// <summary>

@@ -1,0 +1,9 @@
+namespace Jalranor.Common.Enum
+{
+    /// <summary>
+    /// Lists the ids of the events.
+    /// </summary>
+    public enum EventIds
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Jalranor.Common.Enum
+{
+    /// <summary>
+    /// Lists the status of an event at a rodeo (RodeoEventConfig).
+    /// </summary>
+    public enum EventStatus
+    {
+    }
+}

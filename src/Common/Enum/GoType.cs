@@ -1,0 +1,9 @@
+namespace Jalranor.Common.Enum
+{
+    /// <summary>
+    /// Lists the go type of a competition event (CompetitionEvent, RuleSetGoPositionDefault).
+    /// </summary>
+    public enum GoType
+    {
+    }
+}

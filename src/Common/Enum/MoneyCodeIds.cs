@@ -1,0 +1,9 @@
+namespace Jalranor.Common.Enum
+{
+    /// <summary>
+    /// Lists the ids of the money codes.
+    /// </summary>
+    public enum MoneyCodeIds
+    {
+    }
+}
