@@ -495,8 +495,10 @@ namespace Jalranor.ScoreService.Entity
             RodeoStock = ListUtil.ChooseWhichListPopulated<RodeoStock>(RodeoStock, sourceRodeoData.RodeoStock, !overlayListsEvenIfNotEmpty);
             EventEntries = ListUtil.ChooseWhichListPopulated<EventEntry>(EventEntries, sourceRodeoData.EventEntries, !overlayListsEvenIfNotEmpty);
             RerideEntries = ListUtil.ChooseWhichListPopulated<RerideEntry>(RerideEntries, sourceRodeoData.RerideEntries, !overlayListsEvenIfNotEmpty);
+            ExhibitEntries = ListUtil.ChooseWhichListPopulated<ExhibitEntry>(ExhibitEntries, sourceRodeoData.ExhibitEntries, !overlayListsEvenIfNotEmpty);
             TradeHistories = ListUtil.ChooseWhichListPopulated<TradeHistory>(TradeHistories, sourceRodeoData.TradeHistories, !overlayListsEvenIfNotEmpty);
             RerideHistories = ListUtil.ChooseWhichListPopulated<RerideHistory>(RerideHistories, sourceRodeoData.RerideHistories, !overlayListsEvenIfNotEmpty);
+            ReplacementHistories = ListUtil.ChooseWhichListPopulated<ReplacementHistory>(ReplacementHistories, sourceRodeoData.ReplacementHistories, !overlayListsEvenIfNotEmpty);
             // Rides and the history lists are decided independently of EventEntries. With the flag
             // false, a populated local list of one kind can sit beside a newly downloaded list of
             // another.
@@ -519,6 +521,7 @@ namespace Jalranor.ScoreService.Entity
                 RuleSetGoPositionDefaults,
                 sourceRodeoData.RuleSetGoPositionDefaults,
                 !overlayListsEvenIfNotEmpty);
+            AggregateData = ListUtil.ChooseWhichListPopulated<AggregateData>(AggregateData, sourceRodeoData.AggregateData, !overlayListsEvenIfNotEmpty);
 
             // Copy download warnings seperately because we never want to clear out the old list
             if (sourceRodeoData.DownloadWarnings != null && sourceRodeoData.DownloadWarnings.Count > 0)

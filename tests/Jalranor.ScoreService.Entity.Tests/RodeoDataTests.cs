@@ -17,7 +17,11 @@ namespace Jalranor.ScoreService.Entity.Tests
         public void DownloadedDataOverlaysLocalData()
         {
             RodeoData local = new RodeoData { Name = "Local", Contestants = new List<Member> { new Member() } };
-            RodeoData source = new RodeoData { Name = "Downloaded", Stock = new List<Stock> { new Stock() } };
+            RodeoData source = new RodeoData
+            {
+                Name = "Downloaded", Stock = new List<Stock> { new Stock() }, ExhibitEntries = new List<ExhibitEntry> { new ExhibitEntry() },
+                ReplacementHistories = new List<ReplacementHistory> { new ReplacementHistory() }, AggregateData = new List<AggregateData> { new AggregateData() }
+            };
             source.AddDownloadWarning(new DownloadWarning());
 
             local.OverlayWithNewData(source, true, false);
@@ -25,6 +29,9 @@ namespace Jalranor.ScoreService.Entity.Tests
             Assert.Equal("Downloaded", local.Name);
             Assert.Single(local.Contestants);
             Assert.Same(source.Stock, local.Stock);
+            Assert.Same(source.ExhibitEntries, local.ExhibitEntries);
+            Assert.Same(source.ReplacementHistories, local.ReplacementHistories);
+            Assert.Same(source.AggregateData, local.AggregateData);
             Assert.Single(local.DownloadWarnings);
         }
 
